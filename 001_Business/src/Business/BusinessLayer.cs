@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using System.Web.Mvc;
 using Data;
-using Kendo.Mvc.UI;
 using Models;
 using System.Data.Entity;
 using System.Collections.Generic;

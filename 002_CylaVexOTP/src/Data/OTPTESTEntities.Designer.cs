@@ -1,3 +1,14 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("OTPTESTModel", "FK_Sport_HPAID", "HPA", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Data.HPA), "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Data.Sport), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("OTPTESTModel", "FK_Sport_OrganizationID", "Organization", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Data.Organization), "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Data.Sport), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("OTPTESTModel", "FK_Sport_ParentSportID", "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Data.Sport), "Sport1", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Data.Sport), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("OTPTESTModel", "FK_Sport_SportLevelID", "SportLevel", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Data.SportLevel), "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Data.Sport), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("OTPTESTModel", "FK_SportRanking_SportID", "Sport", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Data.Sport), "SportRanking", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Data.SportRanking), true)]
+
+#endregion
+
 namespace Data
 {
     using System;
@@ -1108,6 +1119,278 @@ namespace Data
                 }
             }
         }
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="OTPTESTModel", Name="SportLevel")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class SportLevel : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new SportLevel object.
+        /// </summary>
+        /// <param name="sportLevelID">Initial value of the SportLevelID property.</param>
+        public static SportLevel CreateSportLevel(global::System.Int32 sportLevelID)
+        {
+            SportLevel sportLevel = new SportLevel();
+            sportLevel.SportLevelID = sportLevelID;
+            return sportLevel;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 SportLevelID
+        {
+            get
+            {
+                return _SportLevelID;
+            }
+            set
+            {
+                if (_SportLevelID != value)
+                {
+                    OnSportLevelIDChanging(value);
+                    ReportPropertyChanging("SportLevelID");
+                    _SportLevelID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("SportLevelID");
+                    OnSportLevelIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _SportLevelID;
+        partial void OnSportLevelIDChanging(global::System.Int32 value);
+        partial void OnSportLevelIDChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="OTPTESTModel", Name="SportRanking")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class SportRanking : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new SportRanking object.
+        /// </summary>
+        /// <param name="sportID">Initial value of the SportID property.</param>
+        /// <param name="yearID">Initial value of the YearID property.</param>
+        /// <param name="sportRankingCategoryID">Initial value of the SportRankingCategoryID property.</param>
+        public static SportRanking CreateSportRanking(global::System.String sportID, global::System.String yearID, global::System.String sportRankingCategoryID)
+        {
+            SportRanking sportRanking = new SportRanking();
+            sportRanking.SportID = sportID;
+            sportRanking.YearID = yearID;
+            sportRanking.SportRankingCategoryID = sportRankingCategoryID;
+            return sportRanking;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String SportID
+        {
+            get
+            {
+                return _SportID;
+            }
+            set
+            {
+                if (_SportID != value)
+                {
+                    OnSportIDChanging(value);
+                    ReportPropertyChanging("SportID");
+                    _SportID = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("SportID");
+                    OnSportIDChanged();
+                }
+            }
+        }
+        private global::System.String _SportID;
+        partial void OnSportIDChanging(global::System.String value);
+        partial void OnSportIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String YearID
+        {
+            get
+            {
+                return _YearID;
+            }
+            set
+            {
+                if (_YearID != value)
+                {
+                    OnYearIDChanging(value);
+                    ReportPropertyChanging("YearID");
+                    _YearID = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("YearID");
+                    OnYearIDChanged();
+                }
+            }
+        }
+        private global::System.String _YearID;
+        partial void OnYearIDChanging(global::System.String value);
+        partial void OnYearIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String SportRankingCategoryID
+        {
+            get
+            {
+                return _SportRankingCategoryID;
+            }
+            set
+            {
+                OnSportRankingCategoryIDChanging(value);
+                ReportPropertyChanging("SportRankingCategoryID");
+                _SportRankingCategoryID = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("SportRankingCategoryID");
+                OnSportRankingCategoryIDChanged();
+            }
+        }
+        private global::System.String _SportRankingCategoryID;
+        partial void OnSportRankingCategoryIDChanging(global::System.String value);
+        partial void OnSportRankingCategoryIDChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="OTPTESTModel", Name="SportRankingCategory")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class SportRankingCategory : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new SportRankingCategory object.
+        /// </summary>
+        /// <param name="sportRankingCategoryID">Initial value of the SportRankingCategoryID property.</param>
+        /// <param name="wELVITORank">Initial value of the WELVITORank property.</param>
+        /// <param name="wELVITORankClass">Initial value of the WELVITORankClass property.</param>
+        public static SportRankingCategory CreateSportRankingCategory(global::System.String sportRankingCategoryID, global::System.String wELVITORank, global::System.String wELVITORankClass)
+        {
+            SportRankingCategory sportRankingCategory = new SportRankingCategory();
+            sportRankingCategory.SportRankingCategoryID = sportRankingCategoryID;
+            sportRankingCategory.WELVITORank = wELVITORank;
+            sportRankingCategory.WELVITORankClass = wELVITORankClass;
+            return sportRankingCategory;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String SportRankingCategoryID
+        {
+            get
+            {
+                return _SportRankingCategoryID;
+            }
+            set
+            {
+                if (_SportRankingCategoryID != value)
+                {
+                    OnSportRankingCategoryIDChanging(value);
+                    ReportPropertyChanging("SportRankingCategoryID");
+                    _SportRankingCategoryID = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("SportRankingCategoryID");
+                    OnSportRankingCategoryIDChanged();
+                }
+            }
+        }
+        private global::System.String _SportRankingCategoryID;
+        partial void OnSportRankingCategoryIDChanging(global::System.String value);
+        partial void OnSportRankingCategoryIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String WELVITORank
+        {
+            get
+            {
+                return _WELVITORank;
+            }
+            set
+            {
+                OnWELVITORankChanging(value);
+                ReportPropertyChanging("WELVITORank");
+                _WELVITORank = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("WELVITORank");
+                OnWELVITORankChanged();
+            }
+        }
+        private global::System.String _WELVITORank;
+        partial void OnWELVITORankChanging(global::System.String value);
+        partial void OnWELVITORankChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String WELVITORankClass
+        {
+            get
+            {
+                return _WELVITORankClass;
+            }
+            set
+            {
+                OnWELVITORankClassChanging(value);
+                ReportPropertyChanging("WELVITORankClass");
+                _WELVITORankClass = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("WELVITORankClass");
+                OnWELVITORankClassChanged();
+            }
+        }
+        private global::System.String _WELVITORankClass;
+        partial void OnWELVITORankClassChanging(global::System.String value);
+        partial void OnWELVITORankClassChanged();
 
         #endregion
     
