@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Business;
@@ -89,11 +90,11 @@ namespace BackEnd.Tests
         {
             var viewData = new ViewDataDictionary();
             business.PopulateMaintenanceSportsViewData(viewData, "SW");
-            Assert.Equal(new[] { "Bob Adams", "Carl Adams", "Anna Zed" }, ((System.Collections.Generic.List<SelectListItem>)viewData["hpas"]).Select(i => i.Text));
-            Assert.Equal(new[] { "O2", "O1" }, ((System.Collections.Generic.List<SelectListItem>)viewData["nsos"]).Select(i => i.Value));
-            Assert.Equal(4, ((System.Collections.Generic.List<SelectListItem>)viewData["rankings"]).Count);
+            Assert.Equal(new[] { "Bob Adams", "Carl Adams", "Anna Zed" }, ((List<SelectListItem>)viewData["hpas"]).Select(i => i.Text));
+            Assert.Equal(new[] { "O2", "O1" }, ((List<SelectListItem>)viewData["nsos"]).Select(i => i.Value));
+            Assert.Equal(4, ((List<SelectListItem>)viewData["rankings"]).Count);
             Assert.Equal(": Swimming", viewData["sportName"]);
-            Assert.Equal(new[] { "Women", "Men", "Mixed" }, (System.Collections.Generic.List<string>)viewData["genders"]);
+            Assert.Equal(new[] { "Women", "Men", "Mixed" }, (List<string>)viewData["genders"]);
         }
 
         [Theory]
