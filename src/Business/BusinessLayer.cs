@@ -205,16 +205,16 @@ namespace Business
         #region Misc Selectors
         public List<ListItem> GetHumanGenders(bool includeNull)
         {
-            var medalTypes =  (from m in _repository.Decodes
-                              where m.DecodeCategoryID == Constant.DecodeCategoryId.Gender 
-                                && (m.DecodeID == Constant.Gender.Male
-                                   || m.DecodeID == Constant.Gender.Female)
-                              orderby m.SortOrder
-                              select new ListItem()
-                              {
-                                  Id = m.DecodeID,
-                                  Description = m.DecodeID_EN
-                              }).ToList();
+            var genders =  (from m in _repository.Decodes
+                           where m.DecodeCategoryID == Constant.DecodeCategoryId.Gender 
+                             && (m.DecodeID == Constant.Gender.Male
+                                || m.DecodeID == Constant.Gender.Female)
+                           orderby m.SortOrder
+                           select new ListItem()
+                           {
+                               Id = m.DecodeID,
+                               Description = m.DecodeID_EN
+                           }).ToList();
             if(includeNull)
             {
                 ListItem nullItem = new ListItem()
@@ -222,24 +222,24 @@ namespace Business
                     Id = null,
                     Description = "{Not Set}"
                 };
-                medalTypes.Insert(0,nullItem);
+                genders.Insert(0,nullItem);
             }
-            return medalTypes;
+            return genders;
         }
 
         public List<string> GetHumanGendersName(bool includeNull)
         {
-            var medalTypes = (from m in _repository.Decodes
-                              where m.DecodeCategoryID == "Gender"
-                                && (m.DecodeID == "M"
-                                   || m.DecodeID == "F")
-                              orderby m.SortOrder
-                              select m.DecodeID_EN).ToList();
+            var genders = (from m in _repository.Decodes
+                           where m.DecodeCategoryID == Constant.DecodeCategoryId.Gender
+                             && (m.DecodeID == Constant.Gender.Male
+                                || m.DecodeID == Constant.Gender.Female)
+                           orderby m.SortOrder
+                           select m.DecodeID_EN).ToList();
             if (includeNull)
             {
-                medalTypes.Insert(0, "{Not Set}");
+                genders.Insert(0, "{Not Set}");
             }
-            return medalTypes;
+            return genders;
         }
 
         public string GetCurrentYearID()
