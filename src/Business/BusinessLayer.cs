@@ -247,9 +247,9 @@ namespace Business
 
             if (DateTime.Now.Month > 6)
             {
-                return DateTime.Now.AddYears(-0).Year.ToString() + "/" + DateTime.Now.AddYears(1).Year.ToString();
+                return DateTime.Now.Year.ToString() + "/" + DateTime.Now.AddYears(1).Year.ToString();
             }
-            return DateTime.Now.AddYears(-1).Year.ToString() + "/" + DateTime.Now.AddYears(0).Year.ToString();
+            return DateTime.Now.AddYears(-1).Year.ToString() + "/" + DateTime.Now.Year.ToString();
         }
 
         public List<SelectListItem> GetSportRankingsList()
