@@ -161,8 +161,8 @@ namespace Business
                     TeamSize = s.TeamSize,
                     HasComments = !string.IsNullOrEmpty(s.Comments),
                     MedalEvent = s.MedalEvent == null ? false : (bool)s.MedalEvent,
-                    TeamSport = s.TeamSport == null ? false : (bool)s.TeamSport,
-                    ResourceTracking = s.ResourceTracking == null ? false : (bool)s.ResourceTracking,
+                    TeamSport = s.TeamSport,
+                    ResourceTracking = s.ResourceTracking,
                     
 
                 }).ToList();
