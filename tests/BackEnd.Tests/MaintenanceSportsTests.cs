@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // Seeds the test database through the data layer's own CreateX/AddToX and SaveChanges (job 9), once for all tests.
+    // Seeds the test database through the data layer's own CreateX/AddToX and SaveChanges, once for all tests.
     public sealed class SeededDatabase
     {
         public SeededDatabase()
@@ -65,7 +65,7 @@ namespace BackEnd.Tests
         }
     }
 
-    public class JobTests : IClassFixture<SeededDatabase>
+    public class MaintenanceSportsTests : IClassFixture<SeededDatabase>
     {
         private readonly BusinessLayer business = new BusinessLayer("name=OTPTESTEntities");
 
